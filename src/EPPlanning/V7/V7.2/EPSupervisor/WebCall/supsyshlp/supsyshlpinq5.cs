@@ -1,0 +1,2263 @@
+using System;
+using System.Xml;
+using System.Web;
+
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.State;
+using Plf.Ramco.WebCallout.Interface;
+
+namespace supsyshlp_
+{
+	public class supsyshlpinq5  : IILBO, IContext, IIlboCallOut
+	{
+		#region ILBO Members
+		public IControl GetControl(string sControlID)
+		{
+			try
+			{				
+				return null;
+			}
+			catch (Exception exx)
+			{
+				
+				FillMessageObject("ep_ui_prf : GetControl(" +
+					"sControlID = \"" + sControlID + "\")",
+					"ILBO0004",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public string GetDataItem(string sLinkID, string sDataItemName, 
+			long nInstance)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : GetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance + ")",
+					"ILBO0005",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public void SetDataItem(string sLinkID, string sDataItemName, 
+			long nInstance, string sValue)
+		{
+			try
+			{
+							
+
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : SetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance +
+					", sValue = \"" + sValue +
+					"\")",
+					"ILBO0007",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+	
+		public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : UpdateScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0010",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public IGlobalVariable GetVariable(string sVariable)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : GetVariable(" +
+					"sVariable = \"" + sVariable + "\")",
+					"ILBO0008",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public bool PerformTask(string sControlID, string sEventName, 
+			string sEventDetails, out string sTargetURL)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+
+		public long GetDataItemInstances(string sLinkID, string sDataItemName)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : GetDataItemInstances(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName + "\")",
+					"ILBO0006", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public bool PreProcess1()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess1()",
+					"ILBO0011",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+
+		public bool PreProcess2()
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess2()",
+					"ILBO0012",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess3()
+		{
+			try
+			{
+				return true;			
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : PreProcess3()",
+					"ILBO0013",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public void ResetControls()
+		{
+			try
+			{
+							
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : ResetControls()",
+					"ILBO0002", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+
+		}
+
+		public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : GetScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0016", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+		{
+			try
+			{		
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : GetTaskData(" +
+					"sTabName = \"" + sTabName +
+					"\", sTaskName = \"" +  sTaskName + 
+					"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\" )",
+					"ILBO0017", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public string GetDisplayURL(string sTabName)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : GetDisplayURL(" +
+					"sTabName = \"" + sTabName + "\")",
+					"ILBO0018", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public void SetContextValue(string sContextName, object sContextValue)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : SetContextValue(" +
+					"sContextName = \"" + sContextName + "\", " +
+					"sContextValue = " + sContextValue + ")",
+					"ILBO0015", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		public object GetContextValue(string sContextName)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("ep_ui_prf : GetContextValue(" +
+					"sContextName = \"" + sContextName + "\")",
+					"ILBO0014", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+
+		#region User_Code
+
+		public bool Constructor_Start(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch(System.Exception exx)
+			{				
+				throw new System.Exception(exx.Message, exx);
+			}
+		}
+		public bool Constructor_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch(System.Exception exx)
+			{				
+				throw new System.Exception(exx.Message, exx);
+			}
+		}
+		public bool Constructor_After_AddViewInfo(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch(System.Exception exx)
+			{				
+				throw new System.Exception(exx.Message, exx);
+			}
+		}
+		public bool Constructor_After_AddViewInfo(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch(System.Exception exx)
+			{				
+				throw new System.Exception(exx.Message, exx);
+			}
+		}
+		public bool Constructor_After_InitializeControls(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch(System.Exception exx)
+			{				
+				throw new System.Exception(exx.Message, exx);
+			}
+		}
+		public bool Constructor_After_InitializeControls(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch(System.Exception exx)
+			{				
+				throw new System.Exception(exx.Message, exx);
+			}
+		}
+		public bool Constructor_End(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch(System.Exception exx)
+			{				
+				throw new System.Exception(exx.Message, exx);
+			}
+		}
+		public bool Constructor_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch(System.Exception exx)
+			{				
+				throw new System.Exception(exx.Message, exx);
+			}
+		}
+		
+
+		public void InitializeControls_Start(ref System.Collections.Generic.Dictionary<string, Object> htContextItems )
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : InitializeControls()",
+					"ILBO0001", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void InitializeControls_Start(ref System.Collections.Hashtable htContextItems )
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : InitializeControls()",
+					"ILBO0001", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void InitializeControls_End(ref System.Collections.Generic.Dictionary<string, Object> htContextItems )
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : InitializeControls()",
+					"ILBO0001", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void InitializeControls_End(ref System.Collections.Hashtable htContextItems )
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : InitializeControls()",
+					"ILBO0001", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		
+		public void InitializeControls_ErrHdlr(ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception exx)
+		{
+			try
+			{
+			}
+			catch(Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : InitializeControls()",
+					"ILBO0001", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public void InitializeControls_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception exx)
+		{
+			try
+			{
+			}
+			catch(Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : InitializeControls()",
+					"ILBO0001", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		
+
+		public void ResetControls_Start(ref System.Collections.Generic.Dictionary<string, Object> htContextItems )
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : ResetControls()",
+					"ILBO0002", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void ResetControls_Start(ref System.Collections.Hashtable htContextItems )
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : ResetControls()",
+					"ILBO0002", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void ResetControls_End(ref System.Collections.Generic.Dictionary<string, Object> htContextItems )
+		{
+			try
+			{
+					
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : ResetControls()",
+					"ILBO0002", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void ResetControls_End(ref System.Collections.Hashtable htContextItems )
+		{
+			try
+			{
+					
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : ResetControls()",
+					"ILBO0002", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		
+		public void ResetControls_ErrHdlr(ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception exx)
+		{
+			try
+			{
+					
+			}
+			catch(Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : ResetControls()",
+					"ILBO0002", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public void ResetControls_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception exx)
+		{
+			try
+			{
+					
+			}
+			catch(Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : ResetControls()",
+					"ILBO0002", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		
+
+		
+		
+		
+		public void AddViewInfo_Start(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : AddViewInfo()",
+					"ILBO0003", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void AddViewInfo_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : AddViewInfo()",
+					"ILBO0003", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void AddViewInfo_After_Context(ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : AddViewInfo()",
+					"ILBO0003", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContextItems ,ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : AddViewInfo()",
+					"ILBO0003", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void AddViewInfo_End(ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{					
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : AddViewInfo()",
+					"ILBO0003", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems ,ref ISessionManager ISManager, ref IContext ISMContext)
+		{
+			try
+			{					
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : AddViewInfo()",
+					"ILBO0003", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void AddViewInfo_ErrHdlr(ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref ISessionManager ISManager, ref IContext ISMContext,ref Exception exx)
+		{
+			try
+			{	
+			}
+			catch(Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : AddViewInfo()",
+					"ILBO0003", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		 
+		public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems ,ref ISessionManager ISManager, ref IContext ISMContext,ref Exception exx)
+		{
+			try
+			{	
+			}
+			catch(Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : AddViewInfo()",
+					"ILBO0003", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		
+
+		public IControl GetControl_Start(ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref string sControlID)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetControl(" +
+					"sControlID = \"" + sControlID + "\")",
+					"ILBO0004",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public IControl GetControl_Start(ref System.Collections.Hashtable htContextItems,ref string sControlID)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetControl(" +
+					"sControlID = \"" + sControlID + "\")",
+					"ILBO0004",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public IControl GetControl_End(ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref string sControlID)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetControl(" +
+					"sControlID = \"" + sControlID + "\")",
+					"ILBO0004",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public IControl GetControl_End(ref System.Collections.Hashtable htContextItems,ref string sControlID)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetControl(" +
+					"sControlID = \"" + sControlID + "\")",
+					"ILBO0004",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public IControl GetControl_ErrHdlr(ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref string sControlID,ref Exception exx)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetControl(" +
+					"sControlID = \"" + sControlID + "\")",
+					"ILBO0004",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref string sControlID,ref Exception exx)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetControl(" +
+					"sControlID = \"" + sControlID + "\")",
+					"ILBO0004",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+				public string GetDataItem_Start(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance + ")",
+					"ILBO0005",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public string GetDataItem_Start(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance + ")",
+					"ILBO0005",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public string GetDataItem_End(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance + ")",
+					"ILBO0005",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public string GetDataItem_End(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance + ")",
+					"ILBO0005",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public string GetDataItem_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception exx)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance + ")",
+					"ILBO0005",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public string GetDataItem_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref System.Collections.Hashtable htContextItems,ref Exception exx)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance + ")",
+					"ILBO0005",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public long GetDataItemInstances_Start(ref string sLinkID,ref string sDataItemName,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItemInstances(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName + "\")",
+					"ILBO0006", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public long GetDataItemInstances_Start(ref string sLinkID,ref string sDataItemName,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItemInstances(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName + "\")",
+					"ILBO0006", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public long GetDataItemInstances_End(ref string sLinkID,ref string sDataItemName,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItemInstances(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName + "\")",
+					"ILBO0006", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public long GetDataItemInstances_End(ref string sLinkID,ref string sDataItemName,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItemInstances(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName + "\")",
+					"ILBO0006", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public long GetDataItemInstances_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception exx)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItemInstances(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName + "\")",
+					"ILBO0006", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public long GetDataItemInstances_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref System.Collections.Hashtable htContextItems,ref Exception exx)
+		{
+			try
+			{
+				return 1;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDataItemInstances(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName + "\")",
+					"ILBO0006", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+				public void SetDataItem_Start(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+							
+
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance +
+					", sValue = \"" + sValue +
+					"\")",
+					"ILBO0007",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void SetDataItem_Start(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+							
+
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance +
+					", sValue = \"" + sValue +
+					"\")",
+					"ILBO0007",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void SetDataItem_End(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+							
+
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance +
+					", sValue = \"" + sValue +
+					"\")",
+					"ILBO0007",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void SetDataItem_End(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+							
+
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance +
+					", sValue = \"" + sValue +
+					"\")",
+					"ILBO0007",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void SetDataItem_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception ex)
+		{
+			try
+			{
+							
+
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance +
+					", sValue = \"" + sValue +
+					"\")",
+					"ILBO0007",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void SetDataItem_ErrHdlr(ref string sLinkID,ref string sDataItemName,ref long nInstance,ref string sValue,ref System.Collections.Hashtable htContextItems,ref Exception ex)
+		{
+			try
+			{
+							
+
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetDataItem(" +
+					"sLinkID = \"" + sLinkID + 
+					"\", sDataItemName = \"" + sDataItemName +
+					"\", nInstance = " + nInstance +
+					", sValue = \"" + sValue +
+					"\")",
+					"ILBO0007",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+
+
+
+
+		
+		
+		public IGlobalVariable GetVariable(ref string sVariable,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetVariable(" +
+					"sVariable = \"" + sVariable + "\")",
+					"ILBO0008",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public IGlobalVariable GetVariable(ref string sVariable,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetVariable(" +
+					"sVariable = \"" + sVariable + "\")",
+					"ILBO0008",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+	
+		public bool PerformTask_Start(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_Start(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Hashtable htContextItems)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_After_Context(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_After_Context(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Hashtable htContextItems,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_Before_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_Before_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Hashtable htContextItems,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_After_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_After_ExecuteService(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Hashtable htContextItems,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_End(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_End(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Hashtable htContextItems,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_ErrHdlr(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception ex)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		public bool PerformTask_ErrHdlr(string sControlID,string sEventName,string sEventDetails,out string sTargetURL,ref System.Collections.Hashtable htContextItems,ref Exception ex)
+		{
+			sTargetURL = "";
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PerformTask(" +
+					"sControlID = \"" + sControlID +
+					"\",  sEventName = \"" + sEventName +
+					"\", sEventDetails = \"" + sEventDetails +
+					"\")",
+					"ILBO0009",exx.Message);
+				return false;
+			}
+		}
+		
+		
+		
+		
+		public void UpdateScreenData_Start(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : UpdateScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0010",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void UpdateScreenData_Start(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : UpdateScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0010",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : UpdateScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0010",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : UpdateScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0010",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void UpdateScreenData_End(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : UpdateScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0010",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void UpdateScreenData_End(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : UpdateScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0010",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void UpdateScreenData_ErrHdlr(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception ex)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : UpdateScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0010",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void UpdateScreenData_ErrHdlr(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems,ref Exception ex)
+		{
+			try
+			{
+			}
+			catch(Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : UpdateScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0010",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		
+
+		
+		
+		
+
+		public bool PreProcess1_Start(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess1_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess1_End(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess1_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess1_ErrHdlr(ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		public bool PreProcess1_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		public bool PreProcess2_Start(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess2()",
+					"ILBO0012",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess2_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess2()",
+					"ILBO0012",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess2_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess2_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess2_End(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess2()",
+					"ILBO0012",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public bool PreProcess2_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess2()",
+					"ILBO0012",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		
+		public bool PreProcess2_ErrHdlr(ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess2()",
+					"ILBO0012",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public bool PreProcess2_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception ex)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess2()",
+					"ILBO0012",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public bool PreProcess3_Start(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;			
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess3()",
+					"ILBO0013",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public bool PreProcess3_Start(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;			
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess3()",
+					"ILBO0013",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public bool PreProcess3_After_ExecuteService(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public bool PreProcess3_After_ExecuteService(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess1()",
+					"ILBO0011",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool PreProcess3_End(ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return true;			
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess3()",
+					"ILBO0013",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool PreProcess3_End(ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return true;			
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess3()",
+					"ILBO0013",exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool PreProcess3_ErrHdlr(ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception ex)
+		{
+			try
+			{
+				return true;			
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess3()",
+					"ILBO0013",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public bool PreProcess3_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Exception ex)
+		{
+			try
+			{
+				return true;			
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : PreProcess3()",
+					"ILBO0013",exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+				public object GetContextValue_Start(ref string sContextName,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetContextValue(" +
+					"sContextName = \"" + sContextName + "\")",
+					"ILBO0014", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public object GetContextValue_Start(ref string sContextName,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetContextValue(" +
+					"sContextName = \"" + sContextName + "\")",
+					"ILBO0014", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public object GetContextValue_End(ref string sContextName,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetContextValue(" +
+					"sContextName = \"" + sContextName + "\")",
+					"ILBO0014", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public object GetContextValue_End(ref string sContextName,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetContextValue(" +
+					"sContextName = \"" + sContextName + "\")",
+					"ILBO0014", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public object GetContextValue_ErrHdlr(ref string sContextName,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception ex)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetContextValue(" +
+					"sContextName = \"" + sContextName + "\")",
+					"ILBO0014", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public object GetContextValue_ErrHdlr(ref string sContextName,ref System.Collections.Hashtable htContextItems,ref Exception ex)
+		{
+			try
+			{
+				return null;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetContextValue(" +
+					"sContextName = \"" + sContextName + "\")",
+					"ILBO0014", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public void SetContextValue_Start(ref string sContextName,ref object sContextValue,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetContextValue(" +
+					"sContextName = \"" + sContextName + "\", " +
+					"sContextValue = " + sContextValue + ")",
+					"ILBO0015", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		public void SetContextValue_Start(ref string sContextName,ref object sContextValue,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetContextValue(" +
+					"sContextName = \"" + sContextName + "\", " +
+					"sContextValue = " + sContextValue + ")",
+					"ILBO0015", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		
+		public void SetContextValue_End(ref string sContextName,ref object sContextValue,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetContextValue(" +
+					"sContextName = \"" + sContextName + "\", " +
+					"sContextValue = " + sContextValue + ")",
+					"ILBO0015", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		
+		public void SetContextValue_End(ref string sContextName,ref object sContextValue,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : SetContextValue(" +
+					"sContextName = \"" + sContextName + "\", " +
+					"sContextValue = " + sContextValue + ")",
+					"ILBO0015", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}	
+		
+		
+		public void SetContextValue_ErrHdlr(ref string sContextName,ref object sContextValue,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception ex)
+		{
+			try
+			{
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : SetContextValue(" +
+					"sContextName = \"" + sContextName + "\", " +
+					"sContextValue = " + sContextValue + ")",
+					"ILBO0015", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public void SetContextValue_ErrHdlr(ref string sContextName,ref object sContextValue,ref System.Collections.Hashtable htContextItems,ref Exception ex)
+		{
+			try
+			{
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : SetContextValue(" +
+					"sContextName = \"" + sContextName + "\", " +
+					"sContextValue = " + sContextValue + ")",
+					"ILBO0015", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		
+
+		
+
+
+		
+		public void GetScreenData_Start(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0016", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void GetScreenData_Start(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0016", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void GetScreenData_End(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0016", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void GetScreenData_End(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems)
+		{
+			try
+			{
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0016", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void GetScreenData_ErrHdlr(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Generic.Dictionary<string, Object> htContextItems,ref Exception ex)
+		{
+			try
+			{
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0016", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public void GetScreenData_ErrHdlr(ref string sTabName,ref XmlNode nodeScreenInfo,ref System.Collections.Hashtable htContextItems,ref Exception ex)
+		{
+			try
+			{
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetScreenData(" +
+					"sTabName = \"" + sTabName +
+					"\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\")",
+					"ILBO0016", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public void GetTaskData_Start(ref string sTabName,ref string sTaskName,ref XmlNode nodeScreenInfo)
+		{
+			try
+			{		
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetTaskData(" +
+					"sTabName = \"" + sTabName +
+					"\", sTaskName = \"" +  sTaskName + 
+					"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\" )",
+					"ILBO0017", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public void GetTaskData_End(ref string sTabName,ref string sTaskName,ref XmlNode nodeScreenInfo)
+		{
+			try
+			{		
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetTaskData(" +
+					"sTabName = \"" + sTabName +
+					"\", sTaskName = \"" +  sTaskName + 
+					"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\" )",
+					"ILBO0017", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		public void GetTaskData_ErrHdlr(ref string sTabName,ref string sTaskName,ref XmlNode nodeScreenInfo,ref Exception ex)
+		{
+			try
+			{		
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetTaskData(" +
+					"sTabName = \"" + sTabName +
+					"\", sTaskName = \"" +  sTaskName + 
+					"\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml +
+					"\" )",
+					"ILBO0017", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public string GetDisplayURL_Start(ref string sTabName)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDisplayURL(" +
+					"sTabName = \"" + sTabName + "\")",
+					"ILBO0018", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public string GetDisplayURL_End(ref string sTabName)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDisplayURL(" +
+					"sTabName = \"" + sTabName + "\")",
+					"ILBO0018", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public string GetDisplayURL_ErrHdlr(ref string sTabName,ref Exception ex)
+		{
+			try
+			{
+				return "";
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : GetDisplayURL(" +
+					"sTabName = \"" + sTabName + "\")",
+					"ILBO0018", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+						
+		public bool ExecuteService_Start(ref string sServiceName)
+		{
+			try
+			{		
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : ExecuteService(" +
+					"sServiceName = \"" + sServiceName + "\")",
+					"ILBO0019", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool ExecuteService_End(ref string sServiceName)
+		{
+			try
+			{		
+				return true;
+			}
+			catch (Exception exx)
+			{
+				FillMessageObject("supsyshlpinq5 : ExecuteService(" +
+					"sServiceName = \"" + sServiceName + "\")",
+					"ILBO0019", exx.Message);
+				throw new Exception(exx.Message, exx);
+			}
+		}
+		
+		public bool ExecuteService_ErrHdlr(ref string sServiceName,ref Exception ex)
+		{
+			try
+			{		
+				return true;
+			}
+			catch (Exception exxOrg)
+			{
+				FillMessageObject("supsyshlpinq5 : ExecuteService(" +
+					"sServiceName = \"" + sServiceName + "\")",
+					"ILBO0019", exxOrg.Message);
+				throw new Exception(exxOrg.Message, exxOrg);
+			}
+		}
+		
+		public void FillMessageObject(string sMethod, 
+			string sErrNumber, string sErrMessage)
+		{
+			try
+			{
+				//Initialize Variables
+				ISessionManager ISManager = 
+					(ISessionManager) System.Web.HttpContext.Current.Session["SessionManager"];
+				IMessage IMsgOBJ = ISManager.GetMessageObject();
+				
+				//Fill the Message Object
+				IMsgOBJ.AddMessage(sErrNumber,
+					sErrMessage, 
+					sMethod, System.String.Empty, "5");
+			}
+				
+			catch(System.Exception)
+			{
+				//Swallow the exception
+			}
+			
+		}
+		public bool BeginPerformTask_Start(AsyncCallback cb, VWRequestState reqState,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			return true;
+		}
+
+		public bool BeginPerformTask_End(AsyncCallback cb, VWRequestState reqState,ref System.Collections.Generic.Dictionary<string, Object> htContextItems)
+		{
+			return true;
+		}
+                
+		public bool EndPerformTask_Start(IAsyncResult ar)
+		{
+			return true;
+		}
+		
+		public bool EndPerformTask_End(IAsyncResult ar,ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_After_Context(AsyncCallback cb, VWRequestState reqState,ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		
+		public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, VWRequestState reqState,ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+		public bool EndPerformTask_After_ExecuteService(IAsyncResult ar,ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker,ref bool bServiceResult)
+		{
+			return true;
+		}
+                
+		public bool EndPerformTask_ErrHdlr(IAsyncResult ar,ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref Exception ex)
+		{
+			return true;
+		}
+                
+		public bool EndPerformTask_After_Context(IAsyncResult ar,ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+		{
+			return true;
+		}
+                                
+		public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, VWRequestState reqState,ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref Exception ex)
+		{
+			return true;
+		}
+
+		public bool BeginExecuteService_Start(AsyncCallback cb, VWRequestState reqState)
+		{
+			return true;
+		}
+
+		public bool EndExecuteService_End(ref IAsyncResult ar)
+		{
+			return true;
+		}
+
+		public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, VWRequestState reqState,ref Exception ex)
+		{
+			return true;
+		}
+
+		public bool EndExecuteService_ErrHdlr(ref IAsyncResult ar,ref Exception ex)
+		{
+			return true;
+		}
+		public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, VWRequestState reqState,ref System.Collections.Generic.Dictionary<string, Object> htContextItems ,ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+		{
+			return true;
+		}
+		
+                                #endregion
+
+		#endregion
+   }
+}

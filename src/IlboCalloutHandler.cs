@@ -397,10 +397,10 @@ namespace supsyshlp_
             try
             {
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : InitializeControls()", "ILBO0001", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : InitializeControls()", "ILBO0001", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -409,10 +409,10 @@ namespace supsyshlp_
             try
             {
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : InitializeControls()", "ILBO0001", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : InitializeControls()", "ILBO0001", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -481,10 +481,10 @@ namespace supsyshlp_
             try
             {
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : ResetControls()", "ILBO0002", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : ResetControls()", "ILBO0002", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -493,10 +493,10 @@ namespace supsyshlp_
             try
             {
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : ResetControls()", "ILBO0002", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : ResetControls()", "ILBO0002", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -593,10 +593,10 @@ namespace supsyshlp_
             try
             {
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : AddViewInfo()", "ILBO0003", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : AddViewInfo()", "ILBO0003", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -605,10 +605,10 @@ namespace supsyshlp_
             try
             {
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : AddViewInfo()", "ILBO0003", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : AddViewInfo()", "ILBO0003", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -682,10 +682,10 @@ namespace supsyshlp_
             {
                 return null;
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -695,10 +695,10 @@ namespace supsyshlp_
             {
                 return null;
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -777,10 +777,10 @@ namespace supsyshlp_
 
                 return "";
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -791,10 +791,10 @@ namespace supsyshlp_
 
                 return "";
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -868,10 +868,10 @@ namespace supsyshlp_
             {
                 return 1;
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -881,10 +881,10 @@ namespace supsyshlp_
             {
                 return 1;
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -953,10 +953,10 @@ namespace supsyshlp_
             try
             {
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -965,10 +965,10 @@ namespace supsyshlp_
             try
             {
             }
-            catch (Exception exx_0)
+            catch (Exception exxOrg)
             {
-                FillMessageObject("supsyshlppbhcmphlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx_0.Message);
-                throw new Exception(exx_0.Message, exx_0);
+                FillMessageObject("supsyshlppbhcmphlp : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exxOrg.Message);
+                throw new Exception(exxOrg.Message, exxOrg);
             }
         }
 
@@ -2045,9 +2045,9 @@ namespace supsyshlp_
         {
             try
             {
-                Ramco.VW.RT.Web.Core.ISessionManager cSManager =  (Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                Ramco.VW.RT.Web.Core.IMessage m_ImMsg = cSManager.GetMessageObject();
-                m_ImMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {
